@@ -1,0 +1,2 @@
+CREATE TABLE Counter (Visitors INTEGER NOT NULL);
+INSERT INTO Counter (Visitors) VALUES (0);
