@@ -55,12 +55,13 @@ public class SiteTests
     }
 
     [Fact]
-    public void CommentManagerLinkIsShownOnlyToASignedInVisitor()
+    public void CommentManagerLinkIsShownOnlyToASignedInAdminOrPublisher()
     {
         string url = "/Default.aspx?ShowArticleCommentManagerSetting=true";
         Assert.DoesNotContain("CommentManager.aspx", Get(Browser(), url));
+        Assert.DoesNotContain("CommentManager.aspx", Get(Browser(), "/SignIn.aspx?user=alice&ReturnUrl=" + Uri.EscapeDataString(url)));
 
-        string page = Get(Browser(), "/SignIn.aspx?user=alice&ReturnUrl=" + Uri.EscapeDataString(url));
+        string page = Get(Browser(), "/SignIn.aspx?user=bob&roles=Admins&ReturnUrl=" + Uri.EscapeDataString(url));
         Assert.Contains("<a class=\"sitelink\" href=\"/Article/CommentManager.aspx\">Comment Manager</a>", page);
     }
 

@@ -42,7 +42,7 @@ namespace mojoPortal.Web.UI
                 writer.Write("[" + this.ID + "]");
                 return;
             }
-            if (!Page.Request.IsAuthenticated && (!mojoPortal.Business.WebHelpers.WebUser.IsAdminOrContentAdminOrContentPublisher)){ return; } //only show if user is authenticated
+            if (!Page.Request.IsAuthenticated || (!mojoPortal.Business.WebHelpers.WebUser.IsAdminOrContentAdminOrContentPublisher)){ return; } //only show if user is authenticated and an admin, content admin or publisher
             // Renders only for forms-authenticated users; other authentication types get no
             // output.
             if (this.Context.User.Identity.AuthenticationType != "Forms"){ return; }
