@@ -109,12 +109,12 @@ namespace lantaLia
             }
             if (config.ShowDateTimeControlSetting)
             {
-                Label lblYear = new Label();
+                Label lblDateTime = new Label();
                 // Uses server local time. An empty format gives the general pattern, e.g.
                 // "3/14/2024 2:05:00 PM" under en-US.
-                lblYear.Text = DateTime.Now.ToString(config.DateTimeFormatSetting);
-                lblYear.CssClass = "datetimelabel";
-                placeHolder.Controls.Add(lblYear);
+                lblDateTime.Text = DateTime.Now.ToString(config.DateTimeFormatSetting);
+                lblDateTime.CssClass = "datetimelabel";
+                placeHolder.Controls.Add(lblDateTime);
             }
             if (config.ShowOnlineStatisticsSetting)
             {
@@ -148,12 +148,12 @@ namespace lantaLia
             }
             if (config.ShowMobileDetect)
             {
-              MobileDetect m1 =
+              MobileDetect mobileDetect =
                   (MobileDetect)
                   LoadControl("~/ControlsModule/Controls/MobileDetect.ascx");
               // Passes this module's config so the control reads the same settings instance.
-              m1.Config = this.config;
-              placeHolder.Controls.Add(m1);
+              mobileDetect.Config = this.config;
+              placeHolder.Controls.Add(mobileDetect);
             }
             if (config.ShowArticleCommentManager)
             {
